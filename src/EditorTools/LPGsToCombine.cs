@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Seldelia.EditorTools
+{
+	public class LPGsToCombine : MonoBehaviour
+	{
+		/// <summary>
+		/// Objects listed here by hand in the inspector; may hold nulls.
+		/// </summary>
+		public List<GameObject> LPGsToSelAndCombine;
+	}
+}
