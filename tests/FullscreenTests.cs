@@ -43,6 +43,17 @@ namespace Seldelia.Tests
 		}
 
 		[Fact]
+		public void FOnADesktopStartedInFullscreenGoesWindowed()
+		{
+			Screen.SetResolution(1920, 1080, true);
+			Start();
+
+			Engine.RunFrame(KeyCode.F);
+			AssertScreen(false, 1200, 800);
+			Assert.Equal(0, PlayerPrefs.GetInt("window_ScreenWidth"));
+		}
+
+		[Fact]
 		public void EscapeLeavesFullscreenAfterAFifthOfASecond()
 		{
 			Fullscreen fullscreen = Start();

@@ -13,7 +13,7 @@ namespace Seldelia.Utilities
 		private KeyCode fullScreenKB = KeyCode.F;
 
 		/// <summary>
-		/// On other platforms isFullScreenNow starts false regardless of the real window state.
+		/// On Android isFullScreenNow starts false; elsewhere it starts from the real window state.
 		/// </summary>
 		private void Awake()
 		{
@@ -30,7 +30,10 @@ namespace Seldelia.Utilities
 						break;
 					}
 				default:
-					break;
+					{
+						isFullScreenNow = Screen.fullScreen;
+						break;
+					}
 			}
 			// Reopens the switch every 2 seconds, so toggles are limited to about one per 2
 			// seconds.
