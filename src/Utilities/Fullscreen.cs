@@ -25,10 +25,6 @@ namespace Seldelia.Utilities
 						break;
 					}
 				case RuntimePlatform.WebGLPlayer:
-					{
-						isFullScreenNow = Screen.fullScreen;
-						break;
-					}
 				default:
 					{
 						isFullScreenNow = Screen.fullScreen;
