@@ -59,7 +59,7 @@ namespace Seldelia.Utilities
 		{
 			try
 			{
-				PlayerPrefs.SetInt(name, value == true ? 1 : 0);
+				PlayerPrefs.SetInt(name, value ? 1 : 0);
 			}
 			catch
 			{
@@ -75,14 +75,14 @@ namespace Seldelia.Utilities
 		public static bool GetBool(string name)
 		{
 			// Only exactly 1 counts as true; any other stored int reads as false.
-			return PlayerPrefs.GetInt(name) == 1 ? true : false;
+			return PlayerPrefs.GetInt(name) == 1;
 		}
 
 		public static bool GetBool(string name, bool defaultValue)
 		{
 			// The default applies only when the key is absent; a stored value other than 1 still
 			// reads false.
-			return PlayerPrefs.GetInt(name, defaultValue == true ? 1 : 0) == 1 ? true : false;
+			return PlayerPrefs.GetInt(name, defaultValue ? 1 : 0) == 1;
 		}
 
 	}
